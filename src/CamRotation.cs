@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class CamRotation: MonoBehaviour
+{
+	
+	void Start(){
+	}
+	
+	void Update(){
+	}
+	
+}
