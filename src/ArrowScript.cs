@@ -339,11 +339,12 @@ if (pause.GetScreenRect().Contains(Input.mousePosition) && pause.gameObject.acti
 			SetTouchDeActive();	
 			currentScore = currentScore - selectedDartScore;
 		
-			Invoke ("showDisplayText", 0.1f);
+			Invoke ("ShowDisplayText", 0.1f);
 		    Invoke ("CamSideView", 1f);
 		}
 		
 		PlayerScorenRate();
+		FinalScoreLogic();
 			
 	if (cameraAngleSideView) {
 		

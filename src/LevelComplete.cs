@@ -297,6 +297,7 @@ public class LevelComplete: MonoBehaviour
 			if (Input.GetMouseButtonDown(0))
 			{
 				SoundManager.soundManager.button.audio.Play();
+				Score.bull = false;
 				
 				MenuManager.MenuNum = 1;
 				
@@ -315,6 +316,7 @@ public class LevelComplete: MonoBehaviour
 			if (Input.GetMouseButtonDown(0))
 			{
 				SoundManager.soundManager.button.audio.Play();
+				Score.bull = false;
 				coins = 0;
 				score = 0;
 				levelCom = true;
@@ -417,7 +419,7 @@ public class LevelComplete: MonoBehaviour
 		
 		Invoke ("ShowAd",0.2f);
 		
-		PlayGameServices.submitScore(GSConfig.LB_1,(long)PlayerPrefs.GetInt("Total Coins"));
+		PlayGameServices.submitScore(GSConfig.LB_1,(long)PlayerPrefs.GetInt("totalCoins1"));
 		
 		Invoke ("Achievement",1.0f);
 	}
