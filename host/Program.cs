@@ -114,9 +114,13 @@ public static class Program
 	static GameObject Make (string name, params Type[] components)
 	{
 		GameObject go = new GameObject (name);
-		foreach (Type c in components)
-			typeof (GameObject).GetMethod ("AddComponent").MakeGenericMethod (c).Invoke (go, null);
+		foreach (Type c in components) Add (go, c);
 		return go;
+	}
+
+	static Component Add (GameObject go, Type component)
+	{
+		return (Component)typeof (GameObject).GetMethod ("AddComponent").MakeGenericMethod (component).Invoke (go, null);
 	}
 
 	static GameObject Make (string name, Vector3 position, Transform parent = null)
@@ -159,10 +163,7 @@ public static class Program
 			if (!places.TryGetValue (f.Name, out at)) at = new Vector3 (0, 0, 0);
 			if (t == typeof (GameObject)) f.SetValue (script, Make (f.Name, at, parent));
 			else if (t == typeof (GUITexture) || t == typeof (GUIText) || t == typeof (AudioSource))
-			{
-				GameObject go = Make (f.Name, at, parent);
-				f.SetValue (script, typeof (GameObject).GetMethod ("AddComponent").MakeGenericMethod (t).Invoke (go, null));
-			}
+				f.SetValue (script, Add (Make (f.Name, at, parent), t));
 			else if (t == typeof (Material) || t == typeof (Texture2D))
 			{
 				Object art = (Object)Activator.CreateInstance (t);
@@ -188,14 +189,13 @@ public static class Program
 		cam.tag = "MainCamera";
 		cam.transform.position = new Vector3 (-4.17f, -0.145f, -8.28f);
 		MenuManager menu = cam.GetComponent<MenuManager> ();
-		GameObject[] darts = new GameObject[5];
-		for (int i = 0; i < 5; i++)
+		for (int i = 1; i <= 5; i++)
 		{
-			darts[i] = Make ("arrow" + (i + 1), new Vector3 (-4.17f - i, -0.145f, -5.28f));
-			darts[i].tag = "arrow" + (i + 1);
-			Box (darts[i], new Vector3 (0.2f, 0.5f, 0.2f), false);
+			GameObject dart = Make ("arrow" + i, new Vector3 (-3.17f - i, -0.145f, -5.28f));
+			dart.tag = "arrow" + i;
+			Box (dart, new Vector3 (0.2f, 0.5f, 0.2f), false);
+			typeof (MenuManager).GetField ("arrow" + i).SetValue (menu, dart);
 		}
-		menu.arrow1 = darts[0]; menu.arrow2 = darts[1]; menu.arrow3 = darts[2]; menu.arrow4 = darts[3]; menu.arrow5 = darts[4];
 		menu.dartBG = Make ("dartBG", typeof (rotation));
 		menu.numOfDarts = Make ("numOfDarts", new Vector3 (0.42f, 0.245f, 5)).AddComponent<GUIText> ();
 		Fill (menu);
