@@ -260,7 +260,7 @@ print ("Number "+MenuManager.boardselection);
 	
 	void Update () {
 
-if (pause.GetScreenRect().Contains(Input.mousePosition) && pause.gameObject.activeInHierarchy)
+if (pause.GetScreenRect().Contains(Input.mousePosition) && Input.GetMouseButtonDown(0) && pause.gameObject.activeInHierarchy)
 		{
 			SoundManager.soundManager.button.audio.Play();
 			ispaused = true;
@@ -328,13 +328,13 @@ if (pause.GetScreenRect().Contains(Input.mousePosition) && pause.gameObject.acti
 		}
 		
 	
-		if((numOfArrow >=3 && selectedDartScore > 0) || 
+		if(touchInputTrue && ((numOfArrow >=3 && selectedDartScore > 0) || 
 		   (numOfArrow == 2 && selectedDartScore < 0) || 
 		   (numOfArrow == 2 && selectedDartScore == 0) || 
 		   (numOfArrow == 1 && selectedDartScore < 0) || 
 		   (numOfArrow == 1 && selectedDartScore == 0) || 
 		   (numOfArrow >2 && selectedDartScore < 0) || 
-		   (numOfArrow >2 && selectedDartScore == 0)){
+		   (numOfArrow >2 && selectedDartScore == 0))){
 		    touchInputTrue = false;
 			SetTouchDeActive();	
 			currentScore = currentScore - selectedDartScore;

@@ -806,6 +806,7 @@ public class MenuManager : MonoBehaviour
         select_dart_BG.gameObject.SetActive(true);
 		selectDart_prev.gameObject.SetActive(false);
 		menu_BG.gameObject.SetActive(false);
+		arrowselection = 0;
 		arrow1.transform.localPosition = new Vector3(-4.17f,-0.145f,-5.28f);
             	arrow2.transform.localPosition = new Vector3(-5.17f,-0.145f,-5.28f);
             	arrow3.transform.localPosition = new Vector3(-6.17f,-0.145f,-5.28f);
@@ -888,7 +889,7 @@ public class MenuManager : MonoBehaviour
 	        	arrowselection = 4;
 	        	selectDart_prev.gameObject.SetActive(true);
 	        	selectDart_next.gameObject.SetActive(false);
-	        	iTween.MoveTo(arrow1.gameObject, iTween.Hash("x", 0.17f, "time", 0.75f));
+	        	iTween.MoveTo(arrow1.gameObject, iTween.Hash("x", -0.17f, "time", 0.75f));
             		iTween.MoveTo(arrow2.gameObject, iTween.Hash("x", -1.17f, "time", 0.75f));
             		iTween.MoveTo(arrow3.gameObject, iTween.Hash("x", -2.17f, "time", 0.75f));
             		iTween.MoveTo(arrow4.gameObject, iTween.Hash("x", -3.17f, "time", 0.75f));
@@ -1623,6 +1624,9 @@ public class MenuManager : MonoBehaviour
 		iTween.MoveTo(selectBoard_Play.gameObject, iTween.Hash("x", 0.3f, "time", 0.75f, "delay", 0.50f, "easetype", iTween.EaseType.easeInOutBack));
 		
 		firstBoard.SetActive(true);
+		boardselection = 0;
+		colorselection = 0;
+		scoreselection = 0;
 		numOfDarts.gameObject.SetActive(true);
 		selectBoard_PrevBoard.gameObject.SetActive(false);
                 selectBoard_PrevColor.gameObject.SetActive(false);

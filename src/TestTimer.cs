@@ -10,6 +10,11 @@ public class TestTimer : MonoBehaviour
 	public static int time1 = 60;
 	void Start () 
 	{
+		if (instance != null && instance != this)
+		{
+			Destroy(gameObject);
+			return;
+		}
 		instance = this;
 		DontDestroyOnLoad(gameObject);
 		InvokeRepeating ("Timer", 1f, 1f);

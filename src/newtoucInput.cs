@@ -96,7 +96,7 @@ public class newtoucInput : MonoBehaviour
 						arrow2 = Instantiate(Resources.Load(selectedArrow),touchedPos,Quaternion.Euler(0,0,0)) as GameObject;
 				}
 		
-				if (Input.GetTouch (0).phase == TouchPhase.Moved) 
+				if (Input.GetTouch (0).phase == TouchPhase.Moved && isItReleased) 
 				{
 					ScreenPos2 = Camera.main.ScreenToWorldPoint(new Vector3(Input.GetTouch(0).position.x,Input.GetTouch(0).position.y, 1f));
 					arrow2.transform.position = ScreenPos2;
@@ -105,7 +105,7 @@ public class newtoucInput : MonoBehaviour
 					dummypos = touch.deltaPosition;
 
 				}
-				if (Input.GetTouch (0).phase == TouchPhase.Canceled) 
+				if (Input.GetTouch (0).phase == TouchPhase.Canceled && isItReleased) 
 				{
 					isItReleased = false;
 					Destroy (arrow2, 0.1f);

@@ -46,7 +46,12 @@ public class LevelTests : Play
 	public void AFlickThrowsTheChosenDartFromUnderTheFinger ()
 	{
 		Darts ();
-		Do ("tap 682 733", "wait 1", "tap 400 640", "wait 2.5", "tap 420 140", "tap 250 380", "wait 5");
+		Do ("tap 682 733", "wait 1", "tap 400 640", "wait 2.5", "tap 420 140", "tap 250 380");
+		Engine.Step (Program.Frame, Program.Touch (TouchPhase.Began, new Vector2 (400, 440), 0, 0));
+		Do ("wait 5");
+		Engine.Step (Program.Frame, Program.Touch (TouchPhase.Moved, new Vector2 (400, 640), 0, 200));
+		Engine.Step (Program.Frame, Program.Touch (TouchPhase.Ended, new Vector2 (400, 640), 0, 0));
+		Assert.Equal (0, Count ("Exception"));
 		Engine.Step (Program.Frame, Program.Touch (TouchPhase.Began, new Vector2 (400, 440), 0, 0));
 		GameObject dart = GameObject.Find ("Arrow2(Clone)");
 		Assert.Equal ("arrow2", dart.tag);
