@@ -10,7 +10,7 @@ public class TestTimer : MonoBehaviour
 	public static int time1 = 60;
 	void Start () 
 	{
-		if (instance != null && instance != this)
+		if (instance != null)
 		{
 			Destroy(gameObject);
 			return;
