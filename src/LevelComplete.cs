@@ -419,7 +419,7 @@ public class LevelComplete: MonoBehaviour
 		
 		Invoke ("ShowAd",0.2f);
 		
-		PlayGameServices.submitScore(GSConfig.LB_1,(long)PlayerPrefs.GetInt("totalCoins1"));
+		PlayGameServices.submitScore(GSConfig.LB_1,PlayerPrefs.GetInt("totalCoins1"));
 		
 		Invoke ("Achievement",1.0f);
 	}

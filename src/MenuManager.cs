@@ -283,8 +283,8 @@ public class MenuManager : MonoBehaviour
 	public bool clicked = false;
 	
 	public static int MenuNum = 0;
-	float buildTexPageWidth = (float)800;
-	float buildTexPageHeight = (float)1280;
+	float buildTexPageWidth = 800;
+	float buildTexPageHeight = 1280;
 	
 	void Start () 
 	{
