@@ -14,7 +14,7 @@ public class Loading : MonoBehaviour {
 	
 		
 		
-		GuiTextureSizer(loading,800,1280);
+		GuiTextureSizer(loading,buildTexPageWidth,buildTexPageHeight);
 	}
 	
 	// Update is called once per frame

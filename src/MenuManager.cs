@@ -300,7 +300,7 @@ public class MenuManager : MonoBehaviour
 		GuiTextureSizer(coins_1000,116f,120f);
 		GuiTextureSizer(coins_1200,116f,120f);
 		GuiTextureSizer(select_dart_BG,935.99994f,1497.6f);
-		GuiTextureSizer(menu_BG,800f,1280f);
+		GuiTextureSizer(menu_BG,buildTexPageWidth,buildTexPageHeight);
 		
 		select_dart_BG.gameObject.SetActive(false);
 		
@@ -360,7 +360,7 @@ public class MenuManager : MonoBehaviour
 	{
 		GuiTextureSizer(tap_to_Play,556f,180f);
 		GuiTextureSizer(tap_Title,624f,180f);
-		GuiTextureSizer(tap_BG,800f,1280f);
+		GuiTextureSizer(tap_BG,buildTexPageWidth,buildTexPageHeight);
 		
 		tap_Title.transform.position = tap_Title_Pos;
 		tap_BG.transform.position = tap_BG_Pos;
