@@ -367,7 +367,7 @@ public class MenuManager : MonoBehaviour
 		tap_to_Play.transform.position = tap_to_Play_Pos;
 	}
 	
-	void ClickedTrue()
+	void ClickedFalse()
 	{
 		clicked = false;
 	}
@@ -1794,7 +1794,7 @@ public class MenuManager : MonoBehaviour
 			DeTweenMenuMode();
 			Invoke("TweenStorePage", 1.2f);
 			clicked = true;
-			Invoke("ClickedTrue", 1.2f);
+			Invoke("ClickedFalse", 1.2f);
 			
 		}
 		
@@ -1804,7 +1804,7 @@ public class MenuManager : MonoBehaviour
 			DeTweenStorePage();
 			Invoke("TweenMenuMode", 1.2f);
 			clicked = true;
-			Invoke("ClickedTrue", 1.2f);
+			Invoke("ClickedFalse", 1.2f);
 			
 		}
 		
@@ -1814,7 +1814,7 @@ public class MenuManager : MonoBehaviour
 			DeTweenMenuMode();
 			Invoke("TweenSettingsPage", 1.2f);
 			clicked = true;
-			Invoke("ClickedTrue", 1.2f);
+			Invoke("ClickedFalse", 1.2f);
 		}
 		
 		if(settings_Home.GetScreenRect().Contains(Input.mousePosition) && Input.GetMouseButtonDown(0) && !clicked) 
@@ -1823,7 +1823,7 @@ public class MenuManager : MonoBehaviour
 			DeTweenSettingsPage();
 			Invoke("TweenMenuMode", 1.2f);
 			clicked = true;
-			Invoke("ClickedTrue", 1.2f);
+			Invoke("ClickedFalse", 1.2f);
 		}
 		
 		if(menu_Practice.GetScreenRect().Contains(Input.mousePosition) && Input.GetMouseButtonDown(0) && !clicked) 
@@ -1832,7 +1832,7 @@ public class MenuManager : MonoBehaviour
 			DeTweenMenuMode();
 			Invoke("TweenPracticeMode", 1.2f);
 			clicked = true;
-			Invoke("ClickedTrue", 1.2f);
+			Invoke("ClickedFalse", 1.2f);
 		}
 		
 		if(menu_QuickPlay.GetScreenRect().Contains(Input.mousePosition) && Input.GetMouseButtonDown(0) && !clicked) 
@@ -1869,7 +1869,7 @@ public class MenuManager : MonoBehaviour
 			DeTweenMenuMode();
 			Invoke("TweenDartSelection", 1.2f);
 			clicked = true;
-			Invoke("ClickedTrue", 1.2f);
+			Invoke("ClickedFalse", 1.2f);
 		}
 		
 		if(menu_GameMode.GetScreenRect().Contains(Input.mousePosition) && Input.GetMouseButtonDown(0) && !clicked) 
@@ -1878,7 +1878,7 @@ public class MenuManager : MonoBehaviour
 			DeTweenMenuMode();
 			Invoke("TweenGameMode", 1.2f);
 			clicked = true;
-			Invoke("ClickedTrue", 1.2f);
+			Invoke("ClickedFalse", 1.2f);
 		}
 		
 		if(selectDart_Continue.GetScreenRect().Contains(Input.mousePosition) && Input.GetMouseButtonDown(0) && !clicked) 
@@ -1887,7 +1887,7 @@ public class MenuManager : MonoBehaviour
 			DeTweenDartSelection();
 			Invoke("TweenMenuMode", 1.2f);
 			clicked = true;
-			Invoke("ClickedTrue", 1.2f);
+			Invoke("ClickedFalse", 1.2f);
 		}
 		
 		if(practice_Home.GetScreenRect().Contains(Input.mousePosition) && Input.GetMouseButtonDown(0) && !clicked) 
@@ -1896,7 +1896,7 @@ public class MenuManager : MonoBehaviour
 			DeTweenPracticeMode();
 			Invoke("TweenMenuMode", 1.2f);
 			clicked = true;
-			Invoke("ClickedTrue", 1.2f); 
+			Invoke("ClickedFalse", 1.2f); 
 		}
 		
 		if(gamemode_Home.GetScreenRect().Contains(Input.mousePosition) && Input.GetMouseButtonDown(0) && !clicked) 
@@ -1905,7 +1905,7 @@ public class MenuManager : MonoBehaviour
 			DeTweenGameMode();
 			Invoke("TweenMenuMode", 1.2f);
 			clicked = true;
-			Invoke("ClickedTrue", 1.2f);
+			Invoke("ClickedFalse", 1.2f);
 		}
 		
 		if(practice_Bar.GetScreenRect().Contains(Input.mousePosition) && Input.GetMouseButtonDown(0)) 
@@ -1970,7 +1970,7 @@ public class MenuManager : MonoBehaviour
 			Invoke("TweenDartSelection", 1.2f);
 			loadLevel = "Easy";
 			clicked = true;
-			Invoke("ClickedTrue", 1.2f);
+			Invoke("ClickedFalse", 1.2f);
 		}
 		
 		if(gamemode_Medium.GetScreenRect().Contains(Input.mousePosition) && Input.GetMouseButtonDown(0)) 
