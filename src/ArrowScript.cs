@@ -384,7 +384,7 @@ if (pause.GetScreenRect().Contains(Input.mousePosition) && Input.GetMouseButtonD
 
 		if(Score.scoreNum) {
 			scoreNum.guiText.text = "" + Score.scoreToBeDisplayed;
-			scoreNum.gameObject.transform.localPosition = new Vector3(newtoucInput.ScreenPos4.x+0.5f,newtoucInput.ScreenPos4.y+0.5f,scoreNum.transform.position.z);
+			scoreNum.gameObject.transform.localPosition = new Vector3(newtoucInput.releasePos.x+0.5f,newtoucInput.releasePos.y+0.5f,scoreNum.transform.position.z);
 			scoreNum.gameObject.SetActive(true);
 			if(scoreNum.fontSize < 150) {scoreNum.fontSize = scoreNum.fontSize + 15;}
 			

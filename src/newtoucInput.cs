@@ -12,21 +12,21 @@ public class newtoucInput : MonoBehaviour
 	public Vector2 startPos;
 	public Vector2 endPos;
 
-	private GameObject arrow2;
+	private GameObject arrow;
 	public static string selectedArrow;
 
-	public Vector2 dummypos;
+	public Vector2 moveDelta;
 
-	public Vector3 ScreenPos2;
-	public static Vector3 ScreenPos4;
+	public Vector3 dragPos;
+	public static Vector3 releasePos;
 
-	public float ScreenPos3;
+	public float throwScale;
 	public float zPos;
 
 	/// <summary>
 	/// Set on spawn, this blocks a second spawn until the touch ends or is cancelled.
 	/// </summary>
-	public bool isItReleased =false;
+	public bool isArrowHeld =false;
 
 	void Start ()
 	{
@@ -34,27 +34,27 @@ public class newtoucInput : MonoBehaviour
 		// world origin.
 		if (Application.loadedLevelName == "Bar")
 		{
-			ScreenPos3 = 2.5f;
+			throwScale = 2.5f;
 			zPos = 2.49f;
 		}
 		if (Application.loadedLevelName == "Office")
 		{
-			ScreenPos3 = 2.5f;
+			throwScale = 2.5f;
 			zPos = 2.45f;
 		}
 		if (Application.loadedLevelName == "Easy")
 		{
-			ScreenPos3 = 3f;
+			throwScale = 3f;
 			zPos = 2.49f;
 		}
 		if (Application.loadedLevelName == "Medium")
 		{
-			ScreenPos3 = 5f;
+			throwScale = 5f;
 			zPos = 2.45f;
 		}
 		if (Application.loadedLevelName == "Hard")
 		{
-			ScreenPos3 = 7f;
+			throwScale = 7f;
 			zPos = 2.49f;
 		}
 		
@@ -79,13 +79,13 @@ public class newtoucInput : MonoBehaviour
 				Touch touch = Input.GetTouch(0);
 
 		
-				if (Input.GetTouch (0).phase == TouchPhase.Began && !isItReleased) 
+				if (Input.GetTouch (0).phase == TouchPhase.Began && !isArrowHeld) 
 				{
-						isItReleased = true;
+						isArrowHeld = true;
 						
 						// Cleared so that a tap with no Moved frame compares the release delta
 						// against zero.
-						dummypos = new Vector2(0f,0f);
+						moveDelta = new Vector2(0f,0f);
 	
 						startPos = touch.deltaPosition;
 
@@ -93,41 +93,41 @@ public class newtoucInput : MonoBehaviour
 							new Vector3(Input.GetTouch(0).position.x,Input.GetTouch(0).position.y, 1f));
 
 							
-						arrow2 = Instantiate(Resources.Load(selectedArrow),touchedPos,Quaternion.Euler(0,0,0)) as GameObject;
+						arrow = Instantiate(Resources.Load(selectedArrow),touchedPos,Quaternion.Euler(0,0,0)) as GameObject;
 				}
 		
-				if (Input.GetTouch (0).phase == TouchPhase.Moved && isItReleased) 
+				if (Input.GetTouch (0).phase == TouchPhase.Moved && isArrowHeld) 
 				{
-					ScreenPos2 = Camera.main.ScreenToWorldPoint(new Vector3(Input.GetTouch(0).position.x,Input.GetTouch(0).position.y, 1f));
-					arrow2.transform.position = ScreenPos2;
+					dragPos = Camera.main.ScreenToWorldPoint(new Vector3(Input.GetTouch(0).position.x,Input.GetTouch(0).position.y, 1f));
+					arrow.transform.position = dragPos;
 
 	
-					dummypos = touch.deltaPosition;
+					moveDelta = touch.deltaPosition;
 
 				}
-				if (Input.GetTouch (0).phase == TouchPhase.Canceled && isItReleased) 
+				if (Input.GetTouch (0).phase == TouchPhase.Canceled && isArrowHeld) 
 				{
-					isItReleased = false;
-					Destroy (arrow2, 0.1f);
+					isArrowHeld = false;
+					Destroy (arrow, 0.1f);
 				}
 
-				if (Input.GetTouch (0).phase == TouchPhase.Ended && isItReleased) 
+				if (Input.GetTouch (0).phase == TouchPhase.Ended && isArrowHeld) 
 				{
-					ScreenPos4 = ScreenPos2;
+					releasePos = dragPos;
 
 					endPos = touch.deltaPosition;
 					print ("Difference" + endPos);
 
 					// For example, a last move delta y of 12 and a release delta y of 2 gives 10,
 					// which throws; an equal or larger release delta destroys the arrow.
-					if(dummypos.y-endPos.y > 0.35f)
+					if(moveDelta.y-endPos.y > 0.35f)
 					{
-						isItReleased = false;
+						isArrowHeld = false;
 
 						// Lerp with t=1 returns the target outright: on Hard, a drag point of
 						// (0.2, 0.4) lands at (1.4, 2.8, 2.49).
-						arrow2.transform.position = Vector3.Lerp(arrow2.transform.position,new Vector3(ScreenPos2.x*ScreenPos3, ScreenPos2.y*ScreenPos3, zPos),1f);
-						arrow2.name = "arrow_1";
+						arrow.transform.position = Vector3.Lerp(arrow.transform.position,new Vector3(dragPos.x*throwScale, dragPos.y*throwScale, zPos),1f);
+						arrow.name = "arrow_1";
 
 						SoundManager.soundManager.throwing.audio.Play ();						
 
@@ -135,9 +135,9 @@ public class newtoucInput : MonoBehaviour
 					}
 					else
 					{
-						isItReleased = false;
+						isArrowHeld = false;
 						
-						Destroy(arrow2,0.1f);
+						Destroy(arrow,0.1f);
 					}
 				}
 			}
