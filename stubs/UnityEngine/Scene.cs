@@ -82,11 +82,10 @@ namespace UnityEngine
 	/// <summary>An axis-aligned box around its object's position.</summary>
 	public class BoxCollider : Collider
 	{
-		public Vector3 center;
 		public Vector3 size = new Vector3 (1, 1, 1);
 
-		internal Vector3 Min { get { return transform.position + center - size * 0.5f; } }
-		internal Vector3 Max { get { return transform.position + center + size * 0.5f; } }
+		internal Vector3 Min { get { return transform.position - size * 0.5f; } }
+		internal Vector3 Max { get { return transform.position + size * 0.5f; } }
 
 		internal bool Overlaps (BoxCollider other)
 		{
